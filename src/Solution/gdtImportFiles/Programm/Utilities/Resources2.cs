@@ -1,0 +1,49 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.Resources;
+
+namespace ConnectionConfig
+{
+	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0"), DebuggerNonUserCode]
+	internal class Resources2
+	{
+		private static ResourceManager resourceMan;
+
+		private static CultureInfo resourceCulture;
+
+		internal Resources2()
+		{
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static ResourceManager ResourceManager
+		{
+			get {
+				if (resourceMan == null)
+				{
+					resourceMan = new ResourceManager(StringDecoding.StringTable.StringResource172(), typeof(Resources2).Assembly);
+				}
+				return resourceMan;
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static CultureInfo Culture
+		{
+			get {
+				return resourceCulture;
+			}
+			set {
+				resourceCulture = value;
+			}
+		}
+
+		internal static Bitmap GetBitmap()
+		{
+			return (Bitmap) ResourceManager.GetObject(StringDecoding.StringTable.StringResource173(), resourceCulture);
+		}
+	}
+}
