@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using ConnectionConfig;
 using Microsoft.Win32;
@@ -14,6 +16,12 @@ namespace GDTImport.Tests
 			string nav90 = Folder + "/NAV\\90\\RoleTailored Client\\";
 			using (RegistryKey folders = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\Folders"))
 			{
+				// a NAV client that this machine has registered already is set aside meanwhile
+				Dictionary<string, object> registered = folders.GetValueNames().ToDictionary(name => name, name => folders.GetValue(name));
+				foreach (string name in registered.Keys)
+				{
+					folders.DeleteValue(name);
+				}
 				folders.SetValue(nav80, string.Empty);
 				folders.SetValue(nav90, string.Empty);
 				try
@@ -27,6 +35,10 @@ namespace GDTImport.Tests
 				{
 					folders.DeleteValue(nav80);
 					folders.DeleteValue(nav90);
+					foreach (KeyValuePair<string, object> value in registered)
+					{
+						folders.SetValue(value.Key, value.Value);
+					}
 				}
 			}
 		}
