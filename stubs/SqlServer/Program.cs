@@ -333,17 +333,11 @@ namespace SqlServerStandIn
 		private static byte[] Databases(string databaseName)
 		{
 			List<string> names = new List<string>(SystemDatabases);
-			List<DateTime> created = new List<DateTime>();
-			foreach (string name in SystemDatabases)
-			{
-				created.Add(Directory.GetCreationTime(dataFolder));
-			}
 			string[] folders = Directory.GetDirectories(dataFolder);
 			Array.Sort(folders, StringComparer.Ordinal);
 			foreach (string folder in folders)
 			{
 				names.Add(Path.GetFileName(folder));
-				created.Add(Directory.GetCreationTime(folder));
 			}
 			MemoryStream data = new MemoryStream();
 			BinaryWriter writer = new BinaryWriter(data);
@@ -372,13 +366,15 @@ namespace SqlServerStandIn
 					continue;
 				}
 				byte[] name = Encoding.Unicode.GetBytes(names[index]);
-				TimeSpan sinceBase = created[index] - new DateTime(1900, 1, 1);
+				// the system databases date from the data folder, the others from their own folder
+				DateTime created = Directory.GetCreationTime(index < SystemDatabases.Length ? dataFolder : folders[index - SystemDatabases.Length]);
+				TimeSpan sinceBase = created - new DateTime(1900, 1, 1);
 				writer.Write((byte) 0xD1);
 				writer.Write((ushort) name.Length);
 				writer.Write(name);
 				writer.Write((short) (index + 1));
 				writer.Write(sinceBase.Days);
-				writer.Write((int) (created[index].TimeOfDay.TotalMilliseconds * 0.3));
+				writer.Write((int) (created.TimeOfDay.TotalMilliseconds * 0.3));
 				rows++;
 			}
 			writer.Write(Done(0xFD, 0x10, rows));

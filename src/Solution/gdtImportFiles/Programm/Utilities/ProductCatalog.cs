@@ -14,9 +14,8 @@ namespace ConnectionConfig
 		{
 			get {
 				List<string> servers = new List<string>();
-				string wow64KeyName = StringDecoding.StringTable.StringResource7().Substring(Registry.LocalMachine.Name.Length + 1);
 				AddInstances(servers, StringDecoding.StringTable.StringResource5());
-				AddInstances(servers, wow64KeyName);
+				AddInstances(servers, StringDecoding.StringTable.StringResource7().Substring(Registry.LocalMachine.Name.Length + 1));
 				return servers;
 			}
 		}
