@@ -21,6 +21,16 @@ namespace GDTImport.Tests
 			Assert.Equal("CRONUS", loaded.Database);
 			Assert.Equal("sa", loaded.UserName);
 			Assert.Equal("secret", loaded.Password);
+			loaded.Save();
+			Assert.NotEqual(file, File.ReadAllText(DataFile("Import Settings.xml")));
+		}
+
+		[Fact]
+		public void APasswordSavedInTheOldFormIsStillRead()
+		{
+			File.WriteAllText(DataFile("Import Settings.xml"), "<Parameter><Password>kbK1B1Ia6sI21w9bXRS8jw==</Password><UserName>sa</UserName><Version>1000</Version></Parameter>");
+			ConnectionProfile loaded = new ConnectionProfile { DataFolder = Profile.DataFolder }.Load();
+			Assert.Equal("secret", loaded.Password);
 		}
 
 		[Fact]
