@@ -556,7 +556,7 @@ namespace ConnectionConfig
                 processLogBox.Text = StringTable.StringResource39();
                 cancelButton.Text = StringTable.StringResource31();
                 retryButton.Visible = false;
-                StartDownload();
+                SaveImportResult();
                 return;
             }
             processLogBox.Lines = profile.ReadLines();
@@ -564,9 +564,9 @@ namespace ConnectionConfig
             true;
         }
 
-        private void StartDownload()
+        private void SaveImportResult()
         {
-            new ReleaseDownloader { TargetFile = profile.DataFolder + StringTable.StringResource40(), DatabaseName = profile.Server + StringTable.StringResource41() + profile.Database }.Download(profile.DataFolder);
+            new ImportResult { TargetFile = profile.DataFolder + StringTable.StringResource40(), DatabaseName = profile.Server + StringTable.StringResource41() + profile.Database }.Save(profile.DataFolder);
         }
 
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace ConnectionConfig
 {
 	[DataContract(Name = "ImportResult", Namespace = "")]
-	public class ReleaseDownloader
+	public class ImportResult
 	{
 		[DataMember(Name = "TargetFile")]
 		public string TargetFile = string.Empty;
@@ -12,9 +12,9 @@ namespace ConnectionConfig
 		[DataMember(Name = "DatabaseName")]
 		public string DatabaseName = string.Empty;
 
-		public void Download(string dataFolder)
+		public void Save(string dataFolder)
 		{
-			DataContractSerializer serializer = new DataContractSerializer(typeof(ReleaseDownloader));
+			DataContractSerializer serializer = new DataContractSerializer(typeof(ImportResult));
 			FileStream stream = new FileStream(dataFolder + StringDecoding.StringTable.StringResource0(), FileMode.Create);
 			serializer.WriteObject(stream, this);
 			stream.Flush();
