@@ -134,7 +134,7 @@ namespace ConnectionConfig
 
         private ConnectionProfile profile = new ConnectionProfile();
 
-        private ProductCatalog catalog = new ProductCatalog();
+        private SqlServerCatalog catalog = new SqlServerCatalog();
 
         public MainForm()
         {

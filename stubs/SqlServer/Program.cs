@@ -1,5 +1,5 @@
 // Stand-in for Microsoft SQL Server, which can't be had here. It is not part of GDT Import.
-// It speaks as much TDS 7.4 as Mono's System.Data.SqlClient needs for ProductCatalog.GetDatabases:
+// It speaks as much TDS 7.4 as Mono's System.Data.SqlClient needs for SqlServerCatalog.GetDatabases:
 // PRELOGIN without encryption, LOGIN7 with a SQL login checked against USER and PASSWORD, and the
 // query that SqlConnection.GetSchema("Databases") sends to a server of version 9, answered with
 // master, tempdb, model, msdb and one database for each subfolder of DATA_FOLDER. Any other request

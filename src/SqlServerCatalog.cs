@@ -6,7 +6,7 @@ using Microsoft.Win32;
 
 namespace ConnectionConfig
 {
-	public class ProductCatalog
+	public class SqlServerCatalog
 	{
 		private const int ConnectTimeout = 5;
 

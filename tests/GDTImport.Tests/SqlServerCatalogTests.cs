@@ -10,13 +10,13 @@ using Xunit;
 namespace GDTImport.Tests
 {
 	// The drop-downs of the settings page against the SQL Server stand-in, started on a free loopback port.
-	public class ProductCatalogTests : WizardTest
+	public class SqlServerCatalogTests : WizardTest
 	{
 		private readonly Process server;
 
 		private readonly string address;
 
-		public ProductCatalogTests()
+		public SqlServerCatalogTests()
 		{
 			string data = Path.Combine(Folder, "data");
 			Directory.CreateDirectory(Path.Combine(data, "CRONUS"));
