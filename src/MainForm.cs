@@ -1047,7 +1047,7 @@ namespace ConnectionConfig
             importGroupBox.TabStop = false;
             importGroupBox.Text = StringTable.StringResource58();
             progressPicture.Anchor = (AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left));
-            progressPicture.Image = ((System.Drawing.Image)(Resources2.GetBitmap()));
+            progressPicture.Image = Resources.GetLogo();
             progressPicture.Location = new System.Drawing.Point(18, 253);
             progressPicture.Name = StringTable.StringResource105();
             progressPicture.Size = new System.Drawing.Size(169, 30);

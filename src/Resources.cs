@@ -8,13 +8,13 @@ using System.Resources;
 namespace ConnectionConfig
 {
 	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0"), DebuggerNonUserCode]
-	internal class Resources2
+	internal class Resources
 	{
 		private static ResourceManager resourceMan;
 
 		private static CultureInfo resourceCulture;
 
-		internal Resources2()
+		internal Resources()
 		{
 		}
 
@@ -24,7 +24,7 @@ namespace ConnectionConfig
 			get {
 				if (resourceMan == null)
 				{
-					resourceMan = new ResourceManager(StringDecoding.StringTable.StringResource172(), typeof(Resources2).Assembly);
+					resourceMan = new ResourceManager(StringDecoding.StringTable.StringResource172(), typeof(Resources).Assembly);
 				}
 				return resourceMan;
 			}
@@ -41,7 +41,7 @@ namespace ConnectionConfig
 			}
 		}
 
-		internal static Bitmap GetBitmap()
+		internal static Bitmap GetLogo()
 		{
 			return (Bitmap) ResourceManager.GetObject(StringDecoding.StringTable.StringResource173(), resourceCulture);
 		}
