@@ -26,7 +26,7 @@ namespace ConnectionConfig
 
         private Button cancelButton;
 
-        private Button retryButton;
+        private Button backButton;
 
         private GroupBox welcomeGroupBox;
 
@@ -219,7 +219,7 @@ namespace ConnectionConfig
         {
             importButton.Visible = currentStep == 1;
             nextButton.Visible = currentStep == 0;
-            retryButton.Visible = currentStep >= 1 && currentStep != 2 && currentStep != 3;
+            backButton.Visible = currentStep >= 1 && currentStep != 2 && currentStep != 3;
             tabControl.SelectedIndex = currentStep;
 
             if (currentStep == 1)
@@ -238,7 +238,7 @@ namespace ConnectionConfig
             ShowStep();
         }
 
-        private void RetryButton_Click(object sender, EventArgs e)
+        private void BackButton_Click(object sender, EventArgs e)
         {
             if (currentStep <=
             0)
@@ -555,12 +555,12 @@ namespace ConnectionConfig
             {
                 processLogBox.Text = StringTable.StringResource39();
                 cancelButton.Text = StringTable.StringResource31();
-                retryButton.Visible = false;
+                backButton.Visible = false;
                 SaveImportResult();
                 return;
             }
             processLogBox.Lines = profile.ReadLines();
-            retryButton.Visible =
+            backButton.Visible =
             true;
         }
 
@@ -637,7 +637,7 @@ namespace ConnectionConfig
             Button();
             nextButton = new Button();
             cancelButton = new Button();
-            retryButton = new Button();
+            backButton = new Button();
             tabControl = new
             SuppressedTabControl();
             welcomeTab = new TabPage();
@@ -747,18 +747,18 @@ namespace ConnectionConfig
             cancelButton.Text = StringTable.StringResource51();
             cancelButton.UseVisualStyleBackColor = true;
             cancelButton.Click += new EventHandler(CancelButton_Click);
-            retryButton.Anchor = (AnchorStyles)((AnchorStyles.Bottom
+            backButton.Anchor = (AnchorStyles)((AnchorStyles.Bottom
             | AnchorStyles.Right));
-            retryButton.Font = new System.Drawing.Font(StringTable.StringResource45(), 9f);
-            retryButton.Location = new System.Drawing.Point(182, 325);
-            retryButton.Name =
+            backButton.Font = new System.Drawing.Font(StringTable.StringResource45(), 9f);
+            backButton.Location = new System.Drawing.Point(182, 325);
+            backButton.Name =
             StringTable.StringResource52();
-            retryButton.Size = new System.Drawing.Size(75, 23);
-            retryButton.TabIndex = 5;
-            retryButton.Text = StringTable.StringResource53();
-            retryButton.UseVisualStyleBackColor = true;
-            retryButton.Visible = false;
-            retryButton.Click += new EventHandler(RetryButton_Click);
+            backButton.Size = new System.Drawing.Size(75, 23);
+            backButton.TabIndex = 5;
+            backButton.Text = StringTable.StringResource53();
+            backButton.UseVisualStyleBackColor = true;
+            backButton.Visible = false;
+            backButton.Click += new EventHandler(BackButton_Click);
             tabControl.Anchor = (AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom)
             | AnchorStyles.Left) | AnchorStyles.Right));
             tabControl.Controls.Add(welcomeTab);
@@ -1220,7 +1220,7 @@ namespace ConnectionConfig
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new
             System.Drawing.Size(431, 360);
-            Controls.Add(retryButton);
+            Controls.Add(backButton);
             Controls.Add(cancelButton);
             Controls.Add(nextButton);
             Controls.Add(importButton);

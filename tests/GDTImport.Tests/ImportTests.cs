@@ -56,7 +56,7 @@ namespace GDTImport.Tests
 			Assert.Equal("Error", Get<Label>("step1ResultLabel").Text);
 			Assert.False(Get<Label>("step2ResultLabel").Visible);
 			Assert.Contains("\"Missing\"", Get<RichTextBox>("processLogBox").Text);
-			Assert.True(Get<Button>("retryButton").Visible);
+			Assert.True(Get<Button>("backButton").Visible);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace GDTImport.Tests
 			Assert.Contains(pages.SelectedTab.Controls[0].Controls.Cast<Control>(), label => label.Text == "GDT Import is part of GDT Where Used.");
 			Assert.False(Get<Button>("nextButton").Visible);
 			Assert.False(Get<Button>("importButton").Visible);
-			Assert.False(Get<Button>("retryButton").Visible);
+			Assert.False(Get<Button>("backButton").Visible);
 		}
 
 		[Fact]
