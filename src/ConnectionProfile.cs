@@ -83,54 +83,54 @@ namespace ConnectionConfig
 			return string.Empty.PadLeft(Password.Length, '*');
 		}
 
-		public string BuildConnectionString(bool forDisplay, string scriptName, string logName)
+		public string BuildFinsqlCommand(bool forDisplay, string exportFileName, string objectType)
 		{
-			string connectionString = string.Empty;
+			string command = string.Empty;
 			if (forDisplay)
 			{
 				if (NavPath.Length > 0)
 				{
-					connectionString = NavPath + StringDecoding.StringTable.StringResource146();
+					command = NavPath + StringDecoding.StringTable.StringResource146();
 				}
 				else
 				{
-					connectionString = StringDecoding.StringTable.StringResource147();
+					command = StringDecoding.StringTable.StringResource147();
 				}
 			}
-			connectionString += StringDecoding.StringTable.StringResource148();
+			command += StringDecoding.StringTable.StringResource148();
 			if (Server.Length > 0)
 			{
-				connectionString = connectionString + StringDecoding.StringTable.StringResource149() + Server;
+				command = command + StringDecoding.StringTable.StringResource149() + Server;
 			}
 			if (Database.Length > 0)
 			{
-				connectionString = connectionString + StringDecoding.StringTable.StringResource150() + Database;
+				command = command + StringDecoding.StringTable.StringResource150() + Database;
 			}
 			if (UseWindowsAuth)
 			{
-				connectionString += StringDecoding.StringTable.StringResource151();
+				command += StringDecoding.StringTable.StringResource151();
 			}
 			else
 			{
-				connectionString += StringDecoding.StringTable.StringResource152();
+				command += StringDecoding.StringTable.StringResource152();
 			}
 			if (!UseWindowsAuth && UserName.Length > 0)
 			{
-				connectionString = connectionString + StringDecoding.StringTable.StringResource153() + UserName;
+				command = command + StringDecoding.StringTable.StringResource153() + UserName;
 			}
 			if (!UseWindowsAuth && Password.Length > 0)
 			{
-				connectionString = connectionString + StringDecoding.StringTable.StringResource154() + GetPasswordText(forDisplay);
+				command = command + StringDecoding.StringTable.StringResource154() + GetPasswordText(forDisplay);
 			}
 			if (!forDisplay)
 			{
-				connectionString = connectionString + StringDecoding.StringTable.StringResource155() + DataFolder + StringDecoding.StringTable.StringResource6() + scriptName + StringDecoding.StringTable.StringResource156() + DataFolder + StringDecoding.StringTable.StringResource157() + logName + StringDecoding.StringTable.StringResource158();
+				command = command + StringDecoding.StringTable.StringResource155() + DataFolder + StringDecoding.StringTable.StringResource6() + exportFileName + StringDecoding.StringTable.StringResource156() + DataFolder + StringDecoding.StringTable.StringResource157() + objectType + StringDecoding.StringTable.StringResource158();
 			}
 			if (!forDisplay)
 			{
-				connectionString += StringDecoding.StringTable.StringResource159();
+				command += StringDecoding.StringTable.StringResource159();
 			}
-			return connectionString;
+			return command;
 		}
 
 		private void AppendFile(string targetPath, string sourcePath)

@@ -52,9 +52,9 @@ namespace ConnectionConfig
 
         private MaskedTextBox passwordTextBox;
 
-        private RichTextBox connectionStringBox;
+        private RichTextBox finsqlCommandBox;
 
-        private Label connectionStringLabel;
+        private Label finsqlCommandLabel;
 
         private Label introLabel1;
 
@@ -148,7 +148,7 @@ namespace ConnectionConfig
             profile = profile.Load();
             LoadFields();
             EnsureNavPath();
-            UpdateConnectionString();
+            UpdateFinsqlCommand();
             UpdateCredentialFields();
             databaseBox.Enabled =
                 !string.IsNullOrWhiteSpace(profile.Server);
@@ -211,9 +211,9 @@ namespace ConnectionConfig
             databaseAsteriskLabel.Visible = databaseBox.Text.Length <= 0;
             return !navPathAsteriskLabel.Visible && !serverAsteriskLabel.Visible && !databaseAsteriskLabel.Visible;
         }
-        private void UpdateConnectionString()
+        private void UpdateFinsqlCommand()
         {
-            connectionStringBox.Text = profile.BuildConnectionString(true, StringTable.StringResource19(), StringTable.StringResource19());
+            finsqlCommandBox.Text = profile.BuildFinsqlCommand(true, StringTable.StringResource19(), StringTable.StringResource19());
         }
         private void ShowStep()
         {
@@ -270,7 +270,7 @@ namespace ConnectionConfig
                 ValidateFields();
             }
 
-            UpdateConnectionString();
+            UpdateFinsqlCommand();
         }
 
         private void ServerBox_TextChanged(object sender, EventArgs e)
@@ -289,7 +289,7 @@ namespace ConnectionConfig
                 ValidateFields();
             }
 
-            UpdateConnectionString();
+            UpdateFinsqlCommand();
         }
 
         private void DatabaseBox_TextChanged(object sender, EventArgs e)
@@ -299,7 +299,7 @@ namespace ConnectionConfig
             {
                 ValidateFields();
             }
-            UpdateConnectionString();
+            UpdateFinsqlCommand();
 
         }
 
@@ -311,7 +311,7 @@ namespace ConnectionConfig
                 userNameTextBox.Text = string.Empty;
             }
 
-            UpdateConnectionString();
+            UpdateFinsqlCommand();
             UpdateCredentialFields();
         }
 
@@ -323,14 +323,14 @@ namespace ConnectionConfig
                 passwordTextBox.Text = string.Empty;
             }
 
-            UpdateConnectionString();
+            UpdateFinsqlCommand();
             UpdateCredentialFields();
         }
 
         private void PasswordTextBox_TextChanged(object sender, EventArgs e)
         {
             profile.Password = passwordTextBox.Text;
-            UpdateConnectionString();
+            UpdateFinsqlCommand();
         }
 
         private void SavePasswordCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -354,11 +354,11 @@ namespace ConnectionConfig
                 message.AppendLine(StringTable.StringResource23());
                 message.AppendLine(StringTable.StringResource24());
                 message.AppendLine(StringTable.StringResource25());
-                connectionStringBox.Rtf = message.ToString();
+                finsqlCommandBox.Rtf = message.ToString();
                 return;
             }
             StoreFields();
-            UpdateConnectionString();
+            UpdateFinsqlCommand();
             if (currentStep == 1)
             {
                 profile.Save();
@@ -410,7 +410,7 @@ namespace ConnectionConfig
         {
             System.IO.File.Delete(profile.DataFolder +
             StringTable.StringResource6() + packageName + StringTable.StringResource27());
-            RunProcess(profile.NavPath + StringTable.StringResource28(), profile.BuildConnectionString(false, packageName +
+            RunProcess(profile.NavPath + StringTable.StringResource28(), profile.BuildFinsqlCommand(false, packageName +
             StringTable.StringResource27(), packageName));
             return profile.FileExists(packageName);
         }
@@ -660,7 +660,7 @@ namespace ConnectionConfig
             serverAsteriskLabel = new Label();
             navPathAsteriskLabel = new
             Label();
-            connectionStringLabel = new Label();
+            finsqlCommandLabel = new Label();
             passwordTextBox = new MaskedTextBox();
             userNameTextBox = new TextBox();
             navPathTextBox = new
@@ -671,7 +671,7 @@ namespace ConnectionConfig
             databaseLabel = new Label();
             serverLabel = new Label();
             navPathLabel = new Label();
-            connectionStringBox = new RichTextBox();
+            finsqlCommandBox = new RichTextBox();
             importTab = new
             TabPage();
             importGroupBox = new GroupBox();
@@ -852,7 +852,7 @@ namespace ConnectionConfig
             settingsGroupBox.Controls.Add(databaseAsteriskLabel);
             settingsGroupBox.Controls.Add(serverAsteriskLabel);
             settingsGroupBox.Controls.Add(navPathAsteriskLabel);
-            settingsGroupBox.Controls.Add(connectionStringLabel);
+            settingsGroupBox.Controls.Add(finsqlCommandLabel);
             settingsGroupBox.Controls.Add(passwordTextBox);
             settingsGroupBox.Controls.Add(userNameTextBox);
             settingsGroupBox.Controls.Add(navPathTextBox);
@@ -862,7 +862,7 @@ namespace ConnectionConfig
             settingsGroupBox.Controls.Add(databaseLabel);
             settingsGroupBox.Controls.Add(serverLabel);
             settingsGroupBox.Controls.Add(navPathLabel);
-            settingsGroupBox.Controls.Add(connectionStringBox);
+            settingsGroupBox.Controls.Add(finsqlCommandBox);
             settingsGroupBox.Location = new System.Drawing.Point(0, 0);
             settingsGroupBox.Name = StringTable.StringResource71();
             settingsGroupBox.Size = new System.Drawing.Size(399, 289);
@@ -939,13 +939,13 @@ namespace ConnectionConfig
             navPathAsteriskLabel.TabIndex = 11;
             navPathAsteriskLabel.Text = StringTable.StringResource81();
             navPathAsteriskLabel.Visible = false;
-            connectionStringLabel.AutoSize = true;
-            connectionStringLabel.Location = new System.Drawing.Point(6, 212);
-            connectionStringLabel.Name = StringTable.StringResource84();
-            connectionStringLabel.Size =
+            finsqlCommandLabel.AutoSize = true;
+            finsqlCommandLabel.Location = new System.Drawing.Point(6, 212);
+            finsqlCommandLabel.Name = StringTable.StringResource84();
+            finsqlCommandLabel.Size =
             new System.Drawing.Size(106, 15);
-            connectionStringLabel.TabIndex = 9;
-            connectionStringLabel.Text = StringTable.StringResource85();
+            finsqlCommandLabel.TabIndex = 9;
+            finsqlCommandLabel.Text = StringTable.StringResource85();
             passwordTextBox.Culture = new System.Globalization.CultureInfo(StringTable.StringResource19());
             passwordTextBox.HidePromptOnLeave = true;
             passwordTextBox.Location = new System.Drawing.Point(108, 155);
@@ -1002,15 +1002,15 @@ namespace ConnectionConfig
             navPathLabel.Size = new System.Drawing.Size(56, 15);
             navPathLabel.TabIndex = 1;
             navPathLabel.Text = StringTable.StringResource100();
-            connectionStringBox.Anchor = (AnchorStyles)((((AnchorStyles.Top
+            finsqlCommandBox.Anchor = (AnchorStyles)((((AnchorStyles.Top
             | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right));
-            connectionStringBox.CausesValidation = false;
-            connectionStringBox.Location = new System.Drawing.Point(9, 228);
-            connectionStringBox.Name = StringTable.StringResource101();
-            connectionStringBox.ReadOnly = true;
-            connectionStringBox.Size = new System.Drawing.Size(378, 55);
-            connectionStringBox.TabIndex = 8;
-            connectionStringBox.Text = StringTable.StringResource19();
+            finsqlCommandBox.CausesValidation = false;
+            finsqlCommandBox.Location = new System.Drawing.Point(9, 228);
+            finsqlCommandBox.Name = StringTable.StringResource101();
+            finsqlCommandBox.ReadOnly = true;
+            finsqlCommandBox.Size = new System.Drawing.Size(378, 55);
+            finsqlCommandBox.TabIndex = 8;
+            finsqlCommandBox.Text = StringTable.StringResource19();
             importTab.Controls.Add(importGroupBox);
             importTab.Location = new System.Drawing.Point(4, 14);
             importTab.Name = StringTable.StringResource102();

@@ -24,9 +24,9 @@ namespace GDTImport.Tests
 		{
 			OpenSettings();
 			Fill("/nav", "localhost", "CRONUS", "sa", "secret");
-			Assert.Equal("/nav\\Finsql.exe command=exportobjects, servername=localhost, database=CRONUS, ntauthentication=0, username=sa, password=******", Get<RichTextBox>("connectionStringBox").Text);
+			Assert.Equal("/nav\\Finsql.exe command=exportobjects, servername=localhost, database=CRONUS, ntauthentication=0, username=sa, password=******", Get<RichTextBox>("finsqlCommandBox").Text);
 			Get<ComboBox>("authenticationCombo").SelectedIndex = 0;
-			Assert.Equal("/nav\\Finsql.exe command=exportobjects, servername=localhost, database=CRONUS, ntauthentication=1", Get<RichTextBox>("connectionStringBox").Text);
+			Assert.Equal("/nav\\Finsql.exe command=exportobjects, servername=localhost, database=CRONUS, ntauthentication=1", Get<RichTextBox>("finsqlCommandBox").Text);
 		}
 
 		[Fact]
@@ -46,7 +46,7 @@ namespace GDTImport.Tests
 			OpenSettings();
 			Fill(Folder, "localhost", "CRONUS", "sa", "secret");
 			Click("ImportButton_Click");
-			Assert.Contains("Only Nav Versions >= 2015 supported.", Get<RichTextBox>("connectionStringBox").Text);
+			Assert.Contains("Only Nav Versions >= 2015 supported.", Get<RichTextBox>("finsqlCommandBox").Text);
 			Assert.False(Get<Label>("navPathAsteriskLabel").Visible);
 			Assert.Equal(1, Get<TabControl>("tabControl").SelectedIndex);
 			Assert.False(File.Exists(DataFile("Import Settings.xml")));
