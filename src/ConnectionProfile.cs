@@ -143,20 +143,20 @@ namespace ConnectionConfig
 			}
 		}
 
-		public bool CreateScriptFiles()
+		public bool JoinExportFiles()
 		{
 			try
 			{
-				string scriptPath = DataFolder + StringDecoding.StringTable.StringResource40();
-				FileStream stream = new FileStream(scriptPath, FileMode.Create);
+				string joinedFilePath = DataFolder + StringDecoding.StringTable.StringResource40();
+				FileStream stream = new FileStream(joinedFilePath, FileMode.Create);
 				stream.Close();
-				AppendFile(scriptPath, DataFolder + StringDecoding.StringTable.StringResource161());
-				AppendFile(scriptPath, DataFolder + StringDecoding.StringTable.StringResource162());
-				AppendFile(scriptPath, DataFolder + StringDecoding.StringTable.StringResource163());
-				AppendFile(scriptPath, DataFolder + StringDecoding.StringTable.StringResource164());
-				AppendFile(scriptPath, DataFolder + StringDecoding.StringTable.StringResource165());
-				AppendFile(scriptPath, DataFolder + StringDecoding.StringTable.StringResource166());
-				AppendFile(scriptPath, DataFolder + StringDecoding.StringTable.StringResource167());
+				AppendFile(joinedFilePath, DataFolder + StringDecoding.StringTable.StringResource161());
+				AppendFile(joinedFilePath, DataFolder + StringDecoding.StringTable.StringResource162());
+				AppendFile(joinedFilePath, DataFolder + StringDecoding.StringTable.StringResource163());
+				AppendFile(joinedFilePath, DataFolder + StringDecoding.StringTable.StringResource164());
+				AppendFile(joinedFilePath, DataFolder + StringDecoding.StringTable.StringResource165());
+				AppendFile(joinedFilePath, DataFolder + StringDecoding.StringTable.StringResource166());
+				AppendFile(joinedFilePath, DataFolder + StringDecoding.StringTable.StringResource167());
 			}
 			catch
 			{
@@ -165,7 +165,7 @@ namespace ConnectionConfig
 			return true;
 		}
 
-		public void DeleteScriptFiles()
+		public void DeleteExportFiles()
 		{
 			try
 			{
@@ -185,12 +185,12 @@ namespace ConnectionConfig
 			}
 		}
 
-		public bool FileExists(string name)
+		public bool ExportFileExists(string objectType)
 		{
-			return File.Exists(DataFolder + StringDecoding.StringTable.StringResource6() + name + StringDecoding.StringTable.StringResource27());
+			return File.Exists(DataFolder + StringDecoding.StringTable.StringResource6() + objectType + StringDecoding.StringTable.StringResource27());
 		}
 
-		public string[] ReadLines()
+		public string[] ReadLog()
 		{
 			string fileName = DataFolder + StringDecoding.StringTable.StringResource169();
 			if (!File.Exists(fileName))
@@ -200,7 +200,7 @@ namespace ConnectionConfig
 			return File.ReadAllLines(fileName);
 		}
 
-		public void DeleteConfigFile()
+		public void DeleteImportResult()
 		{
 			File.Delete(DataFolder + StringDecoding.StringTable.StringResource0());
 		}

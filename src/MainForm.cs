@@ -106,9 +106,9 @@ namespace ConnectionConfig
 
         private Label savePasswordLabel;
 
-        private Label scriptResultLabel;
+        private Label joinFilesResultLabel;
 
-        private Label scriptCaptionLabel;
+        private Label joinFilesCaptionLabel;
 
         private ComboBox authenticationCombo;
 
@@ -144,7 +144,7 @@ namespace ConnectionConfig
                 return;
             }
 
-            profile.DeleteConfigFile();
+            profile.DeleteImportResult();
             profile = profile.Load();
             LoadFields();
             EnsureNavPath();
@@ -345,7 +345,7 @@ namespace ConnectionConfig
                 return;
             }
 
-            if (!IsVersionInstalled())
+            if (!IsNavVersionSupported())
             {
                 var message = new System.Text.StringBuilder();
                 message.AppendLine(StringTable.StringResource20());
@@ -367,7 +367,7 @@ namespace ConnectionConfig
             currentStep++;
             ShowStep();
             ShowResult(RunImport());
-            profile.DeleteScriptFiles();
+            profile.DeleteExportFiles();
         }
 
         private void RunProcess(string fileName, string arguments)
@@ -398,7 +398,7 @@ namespace ConnectionConfig
             }
             catch
             {
-                profile.DeleteScriptFiles();
+                profile.DeleteExportFiles();
 
                 Application.Exit();
                 Application.DoEvents();
@@ -406,16 +406,16 @@ namespace ConnectionConfig
 
         }
 
-        public bool InstallPackage(string packageName)
+        public bool ExportObjects(string objectType)
         {
             System.IO.File.Delete(profile.DataFolder +
-            StringTable.StringResource6() + packageName + StringTable.StringResource27());
-            RunProcess(profile.NavPath + StringTable.StringResource28(), profile.BuildFinsqlCommand(false, packageName +
-            StringTable.StringResource27(), packageName));
-            return profile.FileExists(packageName);
+            StringTable.StringResource6() + objectType + StringTable.StringResource27());
+            RunProcess(profile.NavPath + StringTable.StringResource28(), profile.BuildFinsqlCommand(false, objectType +
+            StringTable.StringResource27(), objectType));
+            return profile.ExportFileExists(objectType);
         }
 
-        public bool IsVersionInstalled()
+        public bool IsNavVersionSupported()
         {
             var executablePath = profile.NavPath + StringTable.StringResource28();
             if (!System.IO.File.Exists(executablePath))
@@ -446,16 +446,16 @@ namespace ConnectionConfig
             step6ResultLabel.Text = StringTable.StringResource29();
             step7ResultLabel.Visible = false;
             step7ResultLabel.Text = StringTable.StringResource29();
-            scriptResultLabel.Visible = false;
-            scriptResultLabel.Text = StringTable.StringResource29();
+            joinFilesResultLabel.Visible = false;
+            joinFilesResultLabel.Text = StringTable.StringResource29();
         }
 
         private bool RunImport()
         {
             ResetImportLabels();
-            profile.DeleteScriptFiles();
+            profile.DeleteExportFiles();
             step1ResultLabel.Visible = true;
-            if (InstallPackage(StringTable.StringResource30()))
+            if (ExportObjects(StringTable.StringResource30()))
             {
                 step1ResultLabel.Text =
                 StringTable.StringResource31();
@@ -467,7 +467,7 @@ namespace ConnectionConfig
             }
 
             step2ResultLabel.Visible = true;
-            if (InstallPackage(StringTable.StringResource33()))
+            if (ExportObjects(StringTable.StringResource33()))
             {
                 step2ResultLabel.Text = StringTable.StringResource31();
             }
@@ -478,7 +478,7 @@ namespace ConnectionConfig
             }
 
             step3ResultLabel.Visible = true;
-            if (InstallPackage(StringTable.StringResource34()))
+            if (ExportObjects(StringTable.StringResource34()))
             {
                 step3ResultLabel.Text = StringTable.StringResource31();
             }
@@ -489,7 +489,7 @@ namespace ConnectionConfig
             }
 
             step4ResultLabel.Visible = true;
-            if (InstallPackage(StringTable.StringResource35()))
+            if (ExportObjects(StringTable.StringResource35()))
             {
                 step4ResultLabel.Text = StringTable.StringResource31();
             }
@@ -500,7 +500,7 @@ namespace ConnectionConfig
             }
 
             step5ResultLabel.Visible = true;
-            if (InstallPackage(StringTable.StringResource36()))
+            if (ExportObjects(StringTable.StringResource36()))
             {
                 step5ResultLabel.Text = StringTable.StringResource31();
             }
@@ -511,7 +511,7 @@ namespace ConnectionConfig
             }
 
             step6ResultLabel.Visible = true;
-            if (InstallPackage(StringTable.StringResource37()))
+            if (ExportObjects(StringTable.StringResource37()))
             {
                 step6ResultLabel.Text = StringTable.StringResource31();
             }
@@ -522,7 +522,7 @@ namespace ConnectionConfig
             }
 
             step7ResultLabel.Visible = true;
-            if (InstallPackage(StringTable.StringResource38()))
+            if (ExportObjects(StringTable.StringResource38()))
             {
                 step7ResultLabel.Text = StringTable.StringResource31();
             }
@@ -532,14 +532,14 @@ namespace ConnectionConfig
                 return false;
             }
 
-            scriptResultLabel.Visible = true;
-            if (profile.CreateScriptFiles())
+            joinFilesResultLabel.Visible = true;
+            if (profile.JoinExportFiles())
             {
-                scriptResultLabel.Text = StringTable.StringResource31();
+                joinFilesResultLabel.Text = StringTable.StringResource31();
             }
             else
             {
-                scriptResultLabel.Text = StringTable.StringResource32();
+                joinFilesResultLabel.Text = StringTable.StringResource32();
                 return false;
             }
 
@@ -559,7 +559,7 @@ namespace ConnectionConfig
                 SaveImportResult();
                 return;
             }
-            processLogBox.Lines = profile.ReadLines();
+            processLogBox.Lines = profile.ReadLog();
             backButton.Visible =
             true;
         }
@@ -676,8 +676,8 @@ namespace ConnectionConfig
             TabPage();
             importGroupBox = new GroupBox();
             progressPicture = new PictureBox();
-            scriptResultLabel = new Label();
-            scriptCaptionLabel = new Label();
+            joinFilesResultLabel = new Label();
+            joinFilesCaptionLabel = new Label();
             processLogBox = new RichTextBox();
             logBoxLabel = new Label();
             step7ResultLabel = new Label();
@@ -1022,8 +1022,8 @@ namespace ConnectionConfig
             importGroupBox.Anchor = (AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom)
                         | AnchorStyles.Left) | AnchorStyles.Right));
             importGroupBox.Controls.Add(progressPicture);
-            importGroupBox.Controls.Add(scriptResultLabel);
-            importGroupBox.Controls.Add(scriptCaptionLabel);
+            importGroupBox.Controls.Add(joinFilesResultLabel);
+            importGroupBox.Controls.Add(joinFilesCaptionLabel);
             importGroupBox.Controls.Add(processLogBox);
             importGroupBox.Controls.Add(logBoxLabel);
             importGroupBox.Controls.Add(step7ResultLabel);
@@ -1054,19 +1054,19 @@ namespace ConnectionConfig
             progressPicture.SizeMode = PictureBoxSizeMode.StretchImage;
             progressPicture.TabIndex = 17;
             progressPicture.TabStop = false;
-            scriptResultLabel.AutoSize = true;
-            scriptResultLabel.Location = new System.Drawing.Point(116, 195);
-            scriptResultLabel.Name = StringTable.StringResource106();
-            scriptResultLabel.Size = new System.Drawing.Size(79, 15);
-            scriptResultLabel.TabIndex = 15;
-            scriptResultLabel.Text = StringTable.StringResource29();
-            scriptResultLabel.Visible = false;
-            scriptCaptionLabel.AutoSize = true;
-            scriptCaptionLabel.Location = new System.Drawing.Point(15, 195);
-            scriptCaptionLabel.Name = StringTable.StringResource107();
-            scriptCaptionLabel.Size = new System.Drawing.Size(56, 15);
-            scriptCaptionLabel.TabIndex = 8;
-            scriptCaptionLabel.Text = StringTable.StringResource108();
+            joinFilesResultLabel.AutoSize = true;
+            joinFilesResultLabel.Location = new System.Drawing.Point(116, 195);
+            joinFilesResultLabel.Name = StringTable.StringResource106();
+            joinFilesResultLabel.Size = new System.Drawing.Size(79, 15);
+            joinFilesResultLabel.TabIndex = 15;
+            joinFilesResultLabel.Text = StringTable.StringResource29();
+            joinFilesResultLabel.Visible = false;
+            joinFilesCaptionLabel.AutoSize = true;
+            joinFilesCaptionLabel.Location = new System.Drawing.Point(15, 195);
+            joinFilesCaptionLabel.Name = StringTable.StringResource107();
+            joinFilesCaptionLabel.Size = new System.Drawing.Size(56, 15);
+            joinFilesCaptionLabel.TabIndex = 8;
+            joinFilesCaptionLabel.Text = StringTable.StringResource108();
             processLogBox.Anchor = (AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom)
                         | AnchorStyles.Left) | AnchorStyles.Right));
             processLogBox.Location = new System.Drawing.Point(18, 242);
