@@ -181,15 +181,13 @@ namespace ConnectionConfig
 
         private void LoadFields()
         {
-            var current = profile;
-            navPathTextBox.Text = current.NavPath;
-            serverBox.Text = current.Server;
-            databaseBox.Text = current.Database;
-            userNameTextBox.Text = current.UserName;
-            passwordTextBox.Text = current.Password;
-            savePasswordCheckBox.Checked = current.SavePassword;
-            authenticationCombo.Text = current.UseWindowsAuth ? StringTable.StringResource18() : StringTable.StringResource17();
-            profile = current;
+            navPathTextBox.Text = profile.NavPath;
+            serverBox.Text = profile.Server;
+            databaseBox.Text = profile.Database;
+            userNameTextBox.Text = profile.UserName;
+            passwordTextBox.Text = profile.Password;
+            savePasswordCheckBox.Checked = profile.SavePassword;
+            authenticationCombo.Text = profile.UseWindowsAuth ? StringTable.StringResource18() : StringTable.StringResource17();
         }
 
         private void StoreFields()
