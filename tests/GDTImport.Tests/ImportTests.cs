@@ -34,7 +34,7 @@ namespace GDTImport.Tests
 		{
 			Fill(navPath, "localhost", "CRONUS", "sa", "secret");
 			Click("ImportButton_Click");
-			foreach (string step in new[] { "step1", "step2", "step3", "step4", "step5", "step6", "step7", "script" })
+			foreach (string step in new[] { "step1", "step2", "step3", "step4", "step5", "step6", "step7", "joinFiles" })
 			{
 				Assert.Equal("Ok", Get<Label>(step + "ResultLabel").Text);
 			}
